@@ -100,22 +100,17 @@ namespace ScreenBridge.Example
             {
                 string sLinkID = "", sDataItemName = "", sValue = args[i];
                 long nInstance = 1;
-                try
+                int nColon = args[i].IndexOf(':'), nEquals = args[i].IndexOf('=');
+                if (nColon < 1 || nEquals < nColon + 2)
                 {
-                    int nColon = args[i].IndexOf(':'), nEquals = args[i].IndexOf('=');
-                    if (nColon < 1 || nEquals < nColon + 2)
-                        throw new FormatException("data item \"" + args[i] + "\" is not <link>:<item>=<value>");
-                    sLinkID = args[i].Substring(0, nColon);
-                    sDataItemName = args[i].Substring(nColon + 1, nEquals - nColon - 1);
-                    sValue = args[i].Substring(nEquals + 1);
-                }
-                catch (FormatException ex)
-                {
-                    Exception exx = ex;
-                    callOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref exx);
-                    Returned("SetDataItem_ErrHdlr", "ex = " + exx.Message);
+                    Exception ex = new FormatException("data item \"" + args[i] + "\" is not <link>:<item>=<value>");
+                    callOut.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref ex);
+                    Returned("SetDataItem_ErrHdlr", "ex = " + ex.Message);
                     continue;
                 }
+                sLinkID = args[i].Substring(0, nColon);
+                sDataItemName = args[i].Substring(nColon + 1, nEquals - nColon - 1);
+                sValue = args[i].Substring(nEquals + 1);
                 callOut.SetDataItem_Start(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems);
                 Returned("SetDataItem_Start", sLinkID + ":" + sDataItemName + "[" + nInstance + "] = " + Text(sValue));
                 ilbo.SetDataItem(sLinkID, sDataItemName, nInstance, sValue);
