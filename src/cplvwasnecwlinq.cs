@@ -2101,7 +2101,7 @@ namespace ScreenBridge
                 // and is absorbed below. An entry of the wrong type fails the cast with
                 // InvalidCastException, which is absorbed as well.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The arguments are passed as the error code, the error text and the method
                 // description built by the caller. The last two arguments are the same for every
                 // message this class records.
