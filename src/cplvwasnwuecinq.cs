@@ -63,8 +63,7 @@ namespace ScreenBridge
             try
             {
                 // An empty string is the default value of the data item.
-                string retval = "";
-                return retval;
+                return "";
             }
             catch (Exception exx)
             {
